@@ -1,0 +1,299 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+
+namespace Learningproject2
+{
+    /// <summary>
+    /// One small cube with eight corners and six face colours. listRotationangles keeps every
+    /// finished quarter-turn, so each frame can replay them from the untouched model positions.
+    /// </summary>
+    public class cube
+    {
+        List<int> lsttop = new List<int>();
+        List<int> lstbottom = new List<int>();
+        public Angles CuberRotationAngles = new Angles(0, 0, 0);
+        List<Angles> listRotationangles = new List<Angles>();
+        /// <summary>
+        /// POINTS[0..3] form one face and POINTS[4..7] the opposite one, with POINTS[0] and
+        /// POINTS[6] diagonally opposite. Corner POINTS[k] must carry i = k + 1, because the face
+        /// lists in Draw are matched on i.
+        /// </summary>
+        public Point3D[] POINTS = new Point3D[8];
+        /// <summary>
+        /// Indexed by face key 0 to 5, as used in Draw.
+        /// </summary>
+        public Color[] Colors = new Color[6];
+        public int cubenumber = -1;
+        public DIRECTION dir = DIRECTION.NONE;
+        public cube(int cubenumber)
+        {
+            this.cubenumber = cubenumber;
+        }
+        /// <summary>
+        /// Midpoint of the space diagonal from POINTS[0] to POINTS[6] in camera space, before any
+        /// turns.
+        /// </summary>
+        public Point3D CalculateCentrePoint(Point3D cameraPosition, Angles angles)
+        {
+            POINTS[0].FullFinalTransformation(cameraPosition, angles);
+            POINTS[6].FullFinalTransformation(cameraPosition, angles);
+            return new Point3D { x = (POINTS[0].Final.x + POINTS[6].Final.x) / 2, y = (POINTS[0].Final.y + POINTS[6].Final.y) / 2, z = (POINTS[0].Final.z + POINTS[6].Final.z) / 2 };
+        }
+        /// <summary>
+        /// Same midpoint after replaying turns. With whole-multiple-of-90 angles it appends a turn
+        /// to the shared list, just as Draw does, so one finished turn passed to both is recorded
+        /// twice.
+        /// </summary>
+        public Point3D CalculateCentrePointAfterRotate(Point3D cameraPosition, Angles angles, Angles rotationAngles, Point3D centerPoint, DIRECTION dir)
+        {
+            POINTS[0].FullFinalTransformation(cameraPosition, angles);
+            POINTS[6].FullFinalTransformation(cameraPosition, angles);
+
+            // 0 % 90 is 0, so an all-zero angle with an axis set still appends an entry.
+            // XYXRotation then skips it because no angle is positive.
+            if (rotationAngles.xAngle % 90 == 0 && rotationAngles.yAngle % 90 == 0 && rotationAngles.zAngle % 90 == 0)
+            {
+                switch (dir)
+                {
+                    case DIRECTION.XAXIS:
+                        {
+                            listRotationangles.Add(new Angles(rotationAngles.xAngle, 0, 0));
+                            break;
+                        }
+                    case DIRECTION.YAXIS:
+                        {
+                            listRotationangles.Add(new Angles(0, rotationAngles.yAngle, 0));
+                            break;
+                        }
+                    case DIRECTION.ZAXIS:
+                        {
+                            listRotationangles.Add(new Angles(0, 0, rotationAngles.zAngle));
+                            break;
+                        }
+                }
+            }
+
+            POINTS[0].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[1].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[2].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[3].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[4].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[5].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[6].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[7].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            
+            return new Point3D { x = (POINTS[0].Final.x + POINTS[6].Final.x) / 2, y = (POINTS[0].Final.y + POINTS[6].Final.y) / 2, z = (POINTS[0].Final.z + POINTS[6].Final.z) / 2 };
+        }
+        /// <summary>
+        /// Rebuilds every corner from its model position each frame, replays the turns, projects,
+        /// and fills the visible faces. point3d is the pivot for all turns.
+        /// </summary>
+        public void Draw(Graphics graphic, Point3D cameraPosition, Angles angles, Point3D viewer, Angles rotationAngles, Point3D point3d, DIRECTION direction)
+        {
+            dir = direction;
+            System.Drawing.Drawing2D.GraphicsPath graphicpath = null;
+            System.Drawing.PointF[] ProjectionSquare = new System.Drawing.PointF[4];
+            System.Drawing.PointF[] ProjectionSquare1 = new System.Drawing.PointF[4];
+            Dictionary<int, System.Drawing.Drawing2D.GraphicsPath> dictpoints = new Dictionary<int, System.Drawing.Drawing2D.GraphicsPath>();
+            Dictionary<int, List<int>> dictpoints1 = new Dictionary<int, List<int>>();
+            POINTS[0].FullFinalTransformation(cameraPosition, angles);
+            POINTS[1].FullFinalTransformation(cameraPosition, angles);
+            POINTS[2].FullFinalTransformation(cameraPosition, angles);
+            POINTS[3].FullFinalTransformation(cameraPosition, angles);
+            POINTS[4].FullFinalTransformation(cameraPosition, angles);
+            POINTS[5].FullFinalTransformation(cameraPosition, angles);
+            POINTS[6].FullFinalTransformation(cameraPosition, angles);
+            POINTS[7].FullFinalTransformation(cameraPosition, angles);
+
+            // A completed quarter-turn is recorded once per call, before the replay, so it takes
+            // effect this frame.
+            if (rotationAngles.xAngle % 90 == 0 && rotationAngles.yAngle % 90 == 0 && rotationAngles.zAngle % 90 == 0)
+            {
+                switch (direction)
+                {
+                    case DIRECTION.XAXIS:
+                        {
+                            listRotationangles.Add(new Angles(rotationAngles.xAngle, 0, 0));
+                            break;
+                        }
+                    case DIRECTION.YAXIS:
+                        {
+                            listRotationangles.Add(new Angles(0, rotationAngles.yAngle, 0));
+                            break;
+                        }
+                    case DIRECTION.ZAXIS:
+                        {
+                            listRotationangles.Add(new Angles(0, 0, rotationAngles.zAngle));
+                            break;
+                        }
+                }
+            }
+
+            // Runs after FullFinalTransformation, since it turns the values that call just reset.
+            for (int i = 0; i < 8; i++)
+            {
+                POINTS[i].XYXRotation(rotationAngles, point3d, direction, listRotationangles);
+            }
+
+
+            ProjectionSquare[0] = POINTS[0].PerspetiveProjection(viewer);
+            ProjectionSquare[1] = POINTS[1].PerspetiveProjection(viewer);
+            ProjectionSquare[2] = POINTS[2].PerspetiveProjection(viewer);
+            ProjectionSquare[3] = POINTS[3].PerspetiveProjection(viewer);
+            ProjectionSquare1[0] = POINTS[4].PerspetiveProjection(viewer);
+            ProjectionSquare1[1] = POINTS[5].PerspetiveProjection(viewer);
+            ProjectionSquare1[2] = POINTS[6].PerspetiveProjection(viewer);
+            ProjectionSquare1[3] = POINTS[7].PerspetiveProjection(viewer);
+
+            // Nothing is drawn if any corner projects to NaN or infinity, as when z1 is zero. The
+            // turn recorded above stays in the list.
+            if (!float.IsNaN(ProjectionSquare1[0].X) && !float.IsNaN(ProjectionSquare1[1].X) && !float.IsNaN(ProjectionSquare1[2].X) && !float.IsNaN(ProjectionSquare1[3].X) && !float.IsNaN(ProjectionSquare1[0].Y) && !float.IsNaN(ProjectionSquare1[1].Y) && !float.IsNaN(ProjectionSquare1[2].Y) && !float.IsNaN(ProjectionSquare1[3].Y) && !float.IsInfinity(ProjectionSquare1[0].X) && !float.IsInfinity(ProjectionSquare1[1].X) && !float.IsInfinity(ProjectionSquare1[2].X) && !float.IsInfinity(ProjectionSquare1[3].X) && !float.IsInfinity(ProjectionSquare1[0].Y) && !float.IsInfinity(ProjectionSquare1[1].Y) && !float.IsInfinity(ProjectionSquare1[2].Y) && !float.IsInfinity(ProjectionSquare1[3].Y) && !float.IsNaN(ProjectionSquare[0].X) && !float.IsNaN(ProjectionSquare[1].X) && !float.IsNaN(ProjectionSquare[2].X) && !float.IsNaN(ProjectionSquare[3].X) && !float.IsNaN(ProjectionSquare[0].Y) && !float.IsNaN(ProjectionSquare[1].Y) && !float.IsNaN(ProjectionSquare[2].Y) && !float.IsNaN(ProjectionSquare[3].Y) && !float.IsInfinity(ProjectionSquare[0].X) && !float.IsInfinity(ProjectionSquare[1].X) && !float.IsInfinity(ProjectionSquare[2].X) && !float.IsInfinity(ProjectionSquare[3].X) && !float.IsInfinity(ProjectionSquare[0].Y) && !float.IsInfinity(ProjectionSquare[1].Y) && !float.IsInfinity(ProjectionSquare[2].Y) && !float.IsInfinity(ProjectionSquare[3].Y))
+            {
+                // Each face gets a path in dictpoints and its corner numbers (Point3D.i values) in
+                // dictpoints1 under the same key, which also picks its colour.
+                graphicpath = new GraphicsPath(ProjectionSquare1, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                dictpoints.Add(4, graphicpath);
+                List<int> a = new List<int>(4);
+                a.Add(5);
+                a.Add(6);
+                a.Add(7);
+                a.Add(8);
+                dictpoints1.Add(4, a);
+
+                System.Drawing.PointF[] ProjectionSquare2 = new System.Drawing.PointF[4];
+                ProjectionSquare2[0] = ProjectionSquare[0];
+                ProjectionSquare2[1] = ProjectionSquare1[0];
+                ProjectionSquare2[2] = ProjectionSquare1[3];
+                ProjectionSquare2[3] = ProjectionSquare[3];
+                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                dictpoints.Add(2, graphicpath);
+                a = new List<int>(4);
+                a.Add(1);
+                a.Add(5);
+                a.Add(8);
+                a.Add(4);
+                dictpoints1.Add(2, a);
+
+                ProjectionSquare2[0] = ProjectionSquare[2];
+                ProjectionSquare2[1] = ProjectionSquare[3];
+                ProjectionSquare2[2] = ProjectionSquare1[3];
+                ProjectionSquare2[3] = ProjectionSquare1[2];
+                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                dictpoints.Add(5, graphicpath);
+                a = new List<int>(4);
+                a.Add(3);
+                a.Add(4);
+                a.Add(8);
+                a.Add(7);
+                dictpoints1.Add(5, a);
+
+                ProjectionSquare2[0] = ProjectionSquare[0];
+                ProjectionSquare2[1] = ProjectionSquare[1];
+                ProjectionSquare2[2] = ProjectionSquare1[1];
+                ProjectionSquare2[3] = ProjectionSquare1[0];
+                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                dictpoints.Add(1, graphicpath);
+                a = new List<int>(4);
+                a.Add(1);
+                a.Add(2);
+                a.Add(6);
+                a.Add(5);
+                dictpoints1.Add(1, a);
+
+                ProjectionSquare2[0] = ProjectionSquare[1];
+                ProjectionSquare2[1] = ProjectionSquare1[1];
+                ProjectionSquare2[2] = ProjectionSquare1[2];
+                ProjectionSquare2[3] = ProjectionSquare[2];
+                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                dictpoints.Add(3, graphicpath);
+                a = new List<int>(4);
+                a.Add(2);
+                a.Add(6);
+                a.Add(7);
+                a.Add(3);
+                dictpoints1.Add(3, a);
+
+                graphicpath = new GraphicsPath(ProjectionSquare, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                dictpoints.Add(0, graphicpath);
+                a = new List<int>(4);
+                a.Add(1);
+                a.Add(2);
+                a.Add(3);
+                a.Add(4);
+                dictpoints1.Add(0, a);
+
+                Region reg = new Region(new GraphicsPath());
+
+                reg.MakeEmpty();
+                // The four corners with the largest camera-space z go to lsttop and the rest to
+                // lstbottom. Ties keep POINTS order, since the sort is stable.
+                var orderedPoints = POINTS.OrderByDescending(entry => entry.Final.z);
+                lsttop = new List<int>();
+                lstbottom = new List<int>();
+                int i = 0;
+                foreach (var item in orderedPoints)
+                {
+                    if (i <= 3)
+                    {
+                        lsttop.Add(item.i);
+                    }
+                    else
+                    {
+                        lstbottom.Add(item.i);
+                    }
+                    i++;
+                }
+                // With no Graphics, only lsttop and lstbottom are refreshed.
+                if (graphic != null)
+                {
+                    // Only the first face whose four corners are all in lsttop is filled; the
+                    // break ends the loop after it.
+                    foreach (int index in dictpoints1.Where(entry => entry.Value.All(find)).Select(entry => entry.Key))
+                    {
+                        reg.Union(new Region(dictpoints[index]));
+                        graphic.FillRegion(new System.Drawing.SolidBrush(Colors[index]), reg);
+                        graphic.DrawPath(new System.Drawing.Pen(Colors[index]), dictpoints[index]);
+                        Region reg1 = reg.Clone();
+
+                        // Faces touching any lsttop corner are filled only if they do not overlap
+                        // the region of that first face.
+                        foreach (int index1 in dictpoints1.Where(entry => entry.Value.Any(findone)).Select(entry => entry.Key))
+                        {
+                            // Starts each test from a copy, so one intersection does not shrink
+                            // the next.
+                            reg = reg1.Clone();
+                            Region reg2 = new Region(dictpoints[index1]);
+                            reg.Intersect(reg2);
+                            if (reg.IsEmpty(graphic))
+                            {
+                                graphic.FillRegion(new System.Drawing.SolidBrush(Colors[index1]), reg2);
+                                graphic.DrawPath(new System.Drawing.Pen(Colors[index1]), dictpoints[index1]);
+                            }
+                        }
+                        break;
+                    }
+                }
+            }
+
+
+        }
+        /// <summary>
+        /// True when corner number i is among the four in lsttop.
+        /// </summary>
+        public bool find(int i)
+        {
+            return lsttop.Contains(i);
+        }
+        /// <summary>
+        /// Same test as find, used for faces sharing at least one corner.
+        /// </summary>
+        public bool findone(int i)
+        {
+            return lsttop.Contains(i);
+        }
+
+    }
+}

@@ -154,7 +154,7 @@ namespace Learningproject2
             {
                 // Each face gets a path in dictpoints and its corner numbers (Point3D.i values) in
                 // dictpoints1 under the same key, which also picks its colour.
-                graphicpath = new GraphicsPath(ProjectionSquare1, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                graphicpath = new GraphicsPath(ProjectionSquare1, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
                 dictpoints.Add(4, graphicpath);
                 List<int> a = new List<int>(4);
                 a.Add(5);
@@ -168,7 +168,7 @@ namespace Learningproject2
                 ProjectionSquare2[1] = ProjectionSquare1[0];
                 ProjectionSquare2[2] = ProjectionSquare1[3];
                 ProjectionSquare2[3] = ProjectionSquare[3];
-                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
                 dictpoints.Add(2, graphicpath);
                 a = new List<int>(4);
                 a.Add(1);
@@ -181,7 +181,7 @@ namespace Learningproject2
                 ProjectionSquare2[1] = ProjectionSquare[3];
                 ProjectionSquare2[2] = ProjectionSquare1[3];
                 ProjectionSquare2[3] = ProjectionSquare1[2];
-                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
                 dictpoints.Add(5, graphicpath);
                 a = new List<int>(4);
                 a.Add(3);
@@ -194,7 +194,7 @@ namespace Learningproject2
                 ProjectionSquare2[1] = ProjectionSquare[1];
                 ProjectionSquare2[2] = ProjectionSquare1[1];
                 ProjectionSquare2[3] = ProjectionSquare1[0];
-                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
                 dictpoints.Add(1, graphicpath);
                 a = new List<int>(4);
                 a.Add(1);
@@ -207,7 +207,7 @@ namespace Learningproject2
                 ProjectionSquare2[1] = ProjectionSquare1[1];
                 ProjectionSquare2[2] = ProjectionSquare1[2];
                 ProjectionSquare2[3] = ProjectionSquare[2];
-                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
                 dictpoints.Add(3, graphicpath);
                 a = new List<int>(4);
                 a.Add(2);
@@ -216,7 +216,7 @@ namespace Learningproject2
                 a.Add(3);
                 dictpoints1.Add(3, a);
 
-                graphicpath = new GraphicsPath(ProjectionSquare, new byte[] { 0xE9, 0xE9, 0xE9, 0xE9 }, FillMode.Winding);
+                graphicpath = new GraphicsPath(ProjectionSquare, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
                 dictpoints.Add(0, graphicpath);
                 a = new List<int>(4);
                 a.Add(1);

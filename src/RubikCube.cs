@@ -79,7 +79,7 @@ namespace Learningproject2
             // The layer is taken from where each cube stands after the recorded turns; zero
             // angles with NONE record nothing.
             List<cube> turning = cubes.Where(c => layer < 0 || InLayer(c.CalculateCentrePointAfterRotate(cameraPosition, angles, none, centre, DIRECTION.NONE), centre)).ToList();
-            if (rotationAngles.xAngle % 90 == 0 && rotationAngles.yAngle % 90 == 0 && rotationAngles.zAngle % 90 == 0)
+            if (direction != DIRECTION.NONE && rotationAngles.xAngle % 90 == 0 && rotationAngles.yAngle % 90 == 0 && rotationAngles.zAngle % 90 == 0)
             {
                 // cube.Draw records the finished quarter turn; it is then cleared so that no
                 // later draw records it again, and all cubes are painted where they now stand.

@@ -2,7 +2,7 @@ namespace Learningproject2
 {
     /// <summary>
     /// Holds rotation angles in degrees. The radian getters multiply by pi/180, so 90 reads back as
-    /// about 1.5708.
+    /// about 1.5708, and the radian setters divide by it.
     /// </summary>
     public class Angles
     {
@@ -24,7 +24,7 @@ namespace Learningproject2
             }
             set
             {
-                xAngle = value;
+                xAngle = value / 0.017453292519943295769236907684886d;
             }
         }
         public double YRadianAngle
@@ -35,7 +35,7 @@ namespace Learningproject2
             }
             set
             {
-                yAngle = value;
+                yAngle = value / 0.017453292519943295769236907684886d;
             }
         }
         public double ZRadianAngle
@@ -46,7 +46,7 @@ namespace Learningproject2
             }
             set
             {
-                zAngle = value;
+                zAngle = value / 0.017453292519943295769236907684886d;
             }
         }
     }

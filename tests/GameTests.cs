@@ -105,5 +105,15 @@ namespace Learningproject2.Tests
                 Assert.Equal("WWW WWW WWW OOO OOO OOO GGG GGG GGG", Faces(game));
             }
         }
+
+        [Fact]
+        public void RadianSettersStoreDegrees()
+        {
+            Angles angles = new Angles(0, 0, 0) { XRadianAngle = Math.PI / 2, YRadianAngle = Math.PI, ZRadianAngle = Math.PI / 4 };
+            Assert.Equal(90, angles.xAngle, 9);
+            Assert.Equal(180, angles.yAngle, 9);
+            Assert.Equal(45, angles.zAngle, 9);
+            Assert.Equal(Math.PI / 2, angles.XRadianAngle, 9);
+        }
     }
 }

@@ -505,8 +505,8 @@ namespace Learningproject2
 
         private void start_Click(object sender, EventArgs e)
         {
-            // The fixed seed 1 makes the scramble the same sequence of moves on every run.
-            Random random = new Random(1);
+            // Seeded from the clock, so each game starts from a different scramble.
+            Random random = new Random();
             // i runs from 10 down to 0, so eleven random moves are made and the button finally
             // reads "0 Sec ".
             for (int i = 10; i >= 0; i--)

@@ -225,7 +225,7 @@ namespace Learningproject2
                 a.Add(4);
                 dictpoints1.Add(0, a);
 
-                Region reg = new Region(new GraphicsPath());
+                Region reg = new Region();
 
                 reg.MakeEmpty();
                 // The four corners with the largest camera-space z go to lsttop and the rest to
@@ -253,9 +253,13 @@ namespace Learningproject2
                     // break ends the loop after it.
                     foreach (int index in dictpoints1.Where(entry => entry.Value.All(find)).Select(entry => entry.Key))
                     {
-                        reg.Union(new Region(dictpoints[index]));
-                        graphic.FillRegion(new System.Drawing.SolidBrush(Colors[index]), reg);
-                        graphic.DrawPath(new System.Drawing.Pen(Colors[index]), dictpoints[index]);
+                        reg.Union(dictpoints[index]);
+                        using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Colors[index]))
+                        using (System.Drawing.Pen pen = new System.Drawing.Pen(Colors[index]))
+                        {
+                            graphic.FillRegion(brush, reg);
+                            graphic.DrawPath(pen, dictpoints[index]);
+                        }
                         Region reg1 = reg.Clone();
 
                         // Faces touching any lsttop corner are filled only if they do not overlap
@@ -264,17 +268,29 @@ namespace Learningproject2
                         {
                             // Starts each test from a copy, so one intersection does not shrink
                             // the next.
+                            reg.Dispose();
                             reg = reg1.Clone();
                             Region reg2 = new Region(dictpoints[index1]);
                             reg.Intersect(reg2);
                             if (reg.IsEmpty(graphic))
                             {
-                                graphic.FillRegion(new System.Drawing.SolidBrush(Colors[index1]), reg2);
-                                graphic.DrawPath(new System.Drawing.Pen(Colors[index1]), dictpoints[index1]);
+                                using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Colors[index1]))
+                                using (System.Drawing.Pen pen = new System.Drawing.Pen(Colors[index1]))
+                                {
+                                    graphic.FillRegion(brush, reg2);
+                                    graphic.DrawPath(pen, dictpoints[index1]);
+                                }
                             }
+                            reg2.Dispose();
                         }
+                        reg1.Dispose();
                         break;
                     }
+                }
+                reg.Dispose();
+                foreach (GraphicsPath path in dictpoints.Values)
+                {
+                    path.Dispose();
                 }
             }
 

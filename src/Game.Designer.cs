@@ -72,7 +72,7 @@ namespace Learningproject2
             this.backanticlockwise.Size = new System.Drawing.Size(30, 30);
             this.backanticlockwise.TabIndex = 46;
             this.backanticlockwise.Click += new System.EventHandler(this.backanticlockwise_Click);
-            this.backanticlockwise.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.backanticlockwise.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // backclockwise
             // 
@@ -85,7 +85,7 @@ namespace Learningproject2
             this.backclockwise.Size = new System.Drawing.Size(30, 30);
             this.backclockwise.TabIndex = 45;
             this.backclockwise.Click += new System.EventHandler(this.backclockwise_Click);
-            this.backclockwise.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.backclockwise.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // FRONTANTICLOCKWISE
             // 
@@ -98,7 +98,7 @@ namespace Learningproject2
             this.FRONTANTICLOCKWISE.Size = new System.Drawing.Size(30, 30);
             this.FRONTANTICLOCKWISE.TabIndex = 44;
             this.FRONTANTICLOCKWISE.Click += new System.EventHandler(this.FRONTANTICLOCKWISE_Click);
-            this.FRONTANTICLOCKWISE.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.FRONTANTICLOCKWISE.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // FRONTCLOCKWISE
             // 
@@ -111,7 +111,7 @@ namespace Learningproject2
             this.FRONTCLOCKWISE.Size = new System.Drawing.Size(30, 30);
             this.FRONTCLOCKWISE.TabIndex = 43;
             this.FRONTCLOCKWISE.Click += new System.EventHandler(this.FRONTCLOCKWISE_Click);
-            this.FRONTCLOCKWISE.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.FRONTCLOCKWISE.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // bottomanticlockwise
             // 
@@ -124,7 +124,7 @@ namespace Learningproject2
             this.bottomanticlockwise.Size = new System.Drawing.Size(30, 30);
             this.bottomanticlockwise.TabIndex = 41;
             this.bottomanticlockwise.Click += new System.EventHandler(this.bottomanticlockwise_Click);
-            this.bottomanticlockwise.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.bottomanticlockwise.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // bottomClockwise
             // 
@@ -137,7 +137,7 @@ namespace Learningproject2
             this.bottomClockwise.Size = new System.Drawing.Size(30, 30);
             this.bottomClockwise.TabIndex = 40;
             this.bottomClockwise.Click += new System.EventHandler(this.bottomClockwise_Click);
-            this.bottomClockwise.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.bottomClockwise.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // TOPANTICLOCKWISE
             // 
@@ -150,7 +150,7 @@ namespace Learningproject2
             this.TOPANTICLOCKWISE.Size = new System.Drawing.Size(30, 30);
             this.TOPANTICLOCKWISE.TabIndex = 39;
             this.TOPANTICLOCKWISE.Click += new System.EventHandler(this.TOPANTICLOCKWISE_Click);
-            this.TOPANTICLOCKWISE.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.TOPANTICLOCKWISE.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // TOPCLOCKWISE
             // 
@@ -163,7 +163,7 @@ namespace Learningproject2
             this.TOPCLOCKWISE.Size = new System.Drawing.Size(30, 30);
             this.TOPCLOCKWISE.TabIndex = 38;
             this.TOPCLOCKWISE.Click += new System.EventHandler(this.TOPCLOCKWISE_Click);
-            this.TOPCLOCKWISE.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.TOPCLOCKWISE.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // RIGHTANTICLOCKWISE
             // 
@@ -176,7 +176,7 @@ namespace Learningproject2
             this.RIGHTANTICLOCKWISE.Size = new System.Drawing.Size(30, 30);
             this.RIGHTANTICLOCKWISE.TabIndex = 37;
             this.RIGHTANTICLOCKWISE.Click += new System.EventHandler(this.RIGHTANTICLOCKWISE_Click);
-            this.RIGHTANTICLOCKWISE.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.RIGHTANTICLOCKWISE.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // RIGHTCLOCKWISE
             // 
@@ -189,7 +189,7 @@ namespace Learningproject2
             this.RIGHTCLOCKWISE.Size = new System.Drawing.Size(30, 30);
             this.RIGHTCLOCKWISE.TabIndex = 36;
             this.RIGHTCLOCKWISE.Click += new System.EventHandler(this.RIGHTCLOCKWISE_Click);
-            this.RIGHTCLOCKWISE.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.RIGHTCLOCKWISE.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // BACKBUTTON
             // 
@@ -202,7 +202,7 @@ namespace Learningproject2
             this.BACKBUTTON.Size = new System.Drawing.Size(30, 30);
             this.BACKBUTTON.TabIndex = 35;
             this.BACKBUTTON.Click += new System.EventHandler(this.BACKBUTTON_Click);
-            this.BACKBUTTON.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.BACKBUTTON.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // FRONTBUTTON
             // 
@@ -215,7 +215,7 @@ namespace Learningproject2
             this.FRONTBUTTON.Size = new System.Drawing.Size(30, 30);
             this.FRONTBUTTON.TabIndex = 34;
             this.FRONTBUTTON.Click += new System.EventHandler(this.FRONTBUTTON_Click);
-            this.FRONTBUTTON.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.FRONTBUTTON.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // RIGHTBUTTON
             // 
@@ -228,7 +228,7 @@ namespace Learningproject2
             this.RIGHTBUTTON.Size = new System.Drawing.Size(30, 30);
             this.RIGHTBUTTON.TabIndex = 33;
             this.RIGHTBUTTON.Click += new System.EventHandler(this.RIGHTBUTTON_Click);
-            this.RIGHTBUTTON.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.RIGHTBUTTON.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // LEFTBUTTON
             // 
@@ -241,7 +241,7 @@ namespace Learningproject2
             this.LEFTBUTTON.Size = new System.Drawing.Size(30, 30);
             this.LEFTBUTTON.TabIndex = 32;
             this.LEFTBUTTON.Click += new System.EventHandler(this.LEFTBUTTON_Click);
-            this.LEFTBUTTON.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.LEFTBUTTON.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // DOWNBUTTON
             // 
@@ -254,7 +254,7 @@ namespace Learningproject2
             this.DOWNBUTTON.Size = new System.Drawing.Size(30, 30);
             this.DOWNBUTTON.TabIndex = 31;
             this.DOWNBUTTON.Click += new System.EventHandler(this.DOWNBUTTON_Click);
-            this.DOWNBUTTON.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.DOWNBUTTON.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // UPBUTTON
             // 
@@ -267,7 +267,7 @@ namespace Learningproject2
             this.UPBUTTON.Size = new System.Drawing.Size(30, 30);
             this.UPBUTTON.TabIndex = 30;
             this.UPBUTTON.Click += new System.EventHandler(this.UPBUTTON_Click);
-            this.UPBUTTON.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.UPBUTTON.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // LEFTANTICLOCKWISE
             // 
@@ -280,7 +280,7 @@ namespace Learningproject2
             this.LEFTANTICLOCKWISE.Size = new System.Drawing.Size(30, 30);
             this.LEFTANTICLOCKWISE.TabIndex = 29;
             this.LEFTANTICLOCKWISE.Click += new System.EventHandler(this.LEFTANTICLOCKWISE_Click);
-            this.LEFTANTICLOCKWISE.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.LEFTANTICLOCKWISE.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // LEFTCLOCKWISE
             // 
@@ -293,7 +293,7 @@ namespace Learningproject2
             this.LEFTCLOCKWISE.Size = new System.Drawing.Size(30, 30);
             this.LEFTCLOCKWISE.TabIndex = 28;
             this.LEFTCLOCKWISE.Click += new System.EventHandler(this.LEFTCLOCKWISE_Click);
-            this.LEFTCLOCKWISE.MouseHover += new System.EventHandler(this.label1_MouseHover);
+            this.LEFTCLOCKWISE.MouseHover += new System.EventHandler(this.label_MouseHover);
             // 
             // start
             // 
@@ -339,7 +339,7 @@ namespace Learningproject2
             this.Name = "Game";
             this.Text = "Dana Whitfield";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Form1_Paint);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Game_Paint);
             this.ResumeLayout(false);
 
         }

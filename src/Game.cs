@@ -30,15 +30,14 @@ namespace Learningproject2
         /// Each Refresh in the turn handlers comes back here, so this runs once per 15 degree
         /// animation step.
         /// </summary>
-        private void Form1_Paint(object sender, PaintEventArgs e)
+        private void Game_Paint(object sender, PaintEventArgs e)
         {
             this.DoubleBuffered = true;
-            int moverotate = 400;
+            int shiftright = 400;
             int shiftdown = 100;
-            PointF f = new PointF(323, (323));
             // Shifts the drawing origin 400 px right and 100 px down, so the cube is drawn offset
             // within the form.
-            e.Graphics.TranslateTransform(moverotate, shiftdown);
+            e.Graphics.TranslateTransform(shiftright, shiftdown);
             rubikCube.draw(e.Graphics, cameraPosition, angles, viewer);
             // Undoes the shift so any later drawing on this Graphics uses form coordinates again.
             e.Graphics.ResetTransform();
@@ -283,7 +282,7 @@ namespace Learningproject2
         /// control's Name, so renaming a label in the designer needs the matching case changed
         /// here. A name with no case shows an empty tooltip.
         /// </summary>
-        private void label1_MouseHover(object sender, EventArgs e)
+        private void label_MouseHover(object sender, EventArgs e)
         {
             // A sender that is not a Label gives null here.
             Label s = sender as Label;
@@ -385,7 +384,6 @@ namespace Learningproject2
                         }
                 }
 
-            Point p = s.Location;
             // The offset (30, 20) is relative to the hovered label. The labels are 30x30, so the
             // tip appears just past its right edge.
             tooltip.Show(title, s, new Point(30, 20));

@@ -16,7 +16,7 @@ namespace Learningproject2.Tests
         /// The colours of the 27 stickers in sight, as Game paints them: the front face by rows
         /// from the top, the top face by rows from the back, the left face by rows from the top,
         /// each row from screen left to right. Each sticker centre is projected as Point3D does,
-        /// after Form1_Paint's shift of (400, 100).
+        /// after Game_Paint's shift of (400, 100).
         /// </summary>
         static string Faces(Game game)
         {

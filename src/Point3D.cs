@@ -40,7 +40,7 @@ namespace Learningproject2
         }
         /// <summary>
         /// Resets x1, y1, z1 from the model position by subtracting the camera, then turning about
-        /// Z, then Y, then X. It must run before XYXRotation, which builds on these values.
+        /// Z, then Y, then X. It must run before ZYXRotation, which builds on these values.
         /// </summary>
         public void FullFinalTransformation(Point3D Camera, Angles Angle)
         {
@@ -54,74 +54,74 @@ namespace Learningproject2
         /// be in the list already. Within one entry Z runs before Y before X, and only positive
         /// angles are applied.
         /// </summary>
-        public void XYXRotation(Angles rotationAngleS, Point3D point, DIRECTION direction, List<Angles> listRotationangles)
+        public void ZYXRotation(Angles rotationAngles, Point3D point, DIRECTION direction, List<Angles> listRotationangles)
         {
             for (int i = 0; i < listRotationangles.Count; i++)
             {
                 Angles angle = listRotationangles[i];
                 if (angle.ZRadianAngle > 0)
                 {
-                    double Cos = y1 - point.y;
-                    double Cos1 = x1 - point.x;
+                    double dy = y1 - point.y;
+                    double dx = x1 - point.x;
                     // A Z turn of 90 takes an offset of (1, 0) in x, y to (0, -1).
-                    y1 = Cos * Math.Cos(angle.ZRadianAngle) - Cos1 * Math.Sin(angle.ZRadianAngle);
-                    x1 = Cos1 * Math.Cos(angle.ZRadianAngle) + Cos * Math.Sin(angle.ZRadianAngle);
+                    y1 = dy * Math.Cos(angle.ZRadianAngle) - dx * Math.Sin(angle.ZRadianAngle);
+                    x1 = dx * Math.Cos(angle.ZRadianAngle) + dy * Math.Sin(angle.ZRadianAngle);
                     y1 = y1 + point.y;
                     x1 = x1 + point.x;
                 }
                 if (angle.YRadianAngle > 0)
                 {
-                    double Cos1 = z1 - point.z;
-                    double Cos = x1 - point.x;
-                    x1 = Cos * Math.Cos(angle.YRadianAngle) - Cos1 * Math.Sin(angle.YRadianAngle);
-                    z1 = Cos1 * Math.Cos(angle.YRadianAngle) + Cos * Math.Sin(angle.YRadianAngle);
+                    double dz = z1 - point.z;
+                    double dx = x1 - point.x;
+                    x1 = dx * Math.Cos(angle.YRadianAngle) - dz * Math.Sin(angle.YRadianAngle);
+                    z1 = dz * Math.Cos(angle.YRadianAngle) + dx * Math.Sin(angle.YRadianAngle);
                     x1 = x1 + point.x;
                     z1 = z1 + point.z;
                 }
                 if (angle.XRadianAngle > 0)
                 {
-                    double Cos = y1 - point.y;
-                    double Cos1 = z1 - point.z;
-                    y1 = Cos * Math.Cos(angle.XRadianAngle) - Cos1 * Math.Sin(angle.XRadianAngle);
-                    z1 = Cos1 * Math.Cos(angle.XRadianAngle) + Cos * Math.Sin(angle.XRadianAngle);
+                    double dy = y1 - point.y;
+                    double dz = z1 - point.z;
+                    y1 = dy * Math.Cos(angle.XRadianAngle) - dz * Math.Sin(angle.XRadianAngle);
+                    z1 = dz * Math.Cos(angle.XRadianAngle) + dy * Math.Sin(angle.XRadianAngle);
                     y1 = y1 + point.y;
                     z1 = z1 + point.z;
                 }
 
             }
-            if (rotationAngleS.xAngle % 90 != 0 || rotationAngleS.yAngle % 90 != 0 || rotationAngleS.zAngle % 90 != 0)
+            if (rotationAngles.xAngle % 90 != 0 || rotationAngles.yAngle % 90 != 0 || rotationAngles.zAngle % 90 != 0)
             {
-                var angle = new Angles(rotationAngleS.xAngle, rotationAngleS.yAngle, rotationAngleS.zAngle);
+                Angles angle = rotationAngles;
                 if (angle.ZRadianAngle > 0)
                 {
-                    double Cos = y1 - point.y;
-                    double Cos1 = x1 - point.x;
-                    y1 = Cos * Math.Cos(angle.ZRadianAngle) - Cos1 * Math.Sin(angle.ZRadianAngle);
-                    x1 = Cos1 * Math.Cos(angle.ZRadianAngle) + Cos * Math.Sin(angle.ZRadianAngle);
+                    double dy = y1 - point.y;
+                    double dx = x1 - point.x;
+                    y1 = dy * Math.Cos(angle.ZRadianAngle) - dx * Math.Sin(angle.ZRadianAngle);
+                    x1 = dx * Math.Cos(angle.ZRadianAngle) + dy * Math.Sin(angle.ZRadianAngle);
                     y1 = y1 + point.y;
                     x1 = x1 + point.x;
                 }
                 if (angle.YRadianAngle > 0)
                 {
-                    double Cos1 = z1 - point.z;
-                    double Cos = x1 - point.x;
-                    x1 = Cos * Math.Cos(angle.YRadianAngle) - Cos1 * Math.Sin(angle.YRadianAngle);
-                    z1 = Cos1 * Math.Cos(angle.YRadianAngle) + Cos * Math.Sin(angle.YRadianAngle);
+                    double dz = z1 - point.z;
+                    double dx = x1 - point.x;
+                    x1 = dx * Math.Cos(angle.YRadianAngle) - dz * Math.Sin(angle.YRadianAngle);
+                    z1 = dz * Math.Cos(angle.YRadianAngle) + dx * Math.Sin(angle.YRadianAngle);
                     x1 = x1 + point.x;
                     z1 = z1 + point.z;
                 }
                 if (angle.XRadianAngle > 0)
                 {
-                    double Cos = y1 - point.y;
-                    double Cos1 = z1 - point.z;
-                    y1 = Cos * Math.Cos(angle.XRadianAngle) - Cos1 * Math.Sin(angle.XRadianAngle);
-                    z1 = Cos1 * Math.Cos(angle.XRadianAngle) + Cos * Math.Sin(angle.XRadianAngle);
+                    double dy = y1 - point.y;
+                    double dz = z1 - point.z;
+                    y1 = dy * Math.Cos(angle.XRadianAngle) - dz * Math.Sin(angle.XRadianAngle);
+                    z1 = dz * Math.Cos(angle.XRadianAngle) + dy * Math.Sin(angle.XRadianAngle);
                     y1 = y1 + point.y;
                     z1 = z1 + point.z;
                 }
             }
         }
-        public System.Drawing.PointF PerspetiveProjection(Point3D Viewer)
+        public System.Drawing.PointF PerspectiveProjection(Point3D Viewer)
         {
             // Scales by Viewer.z / z1. With Viewer.z 500, z1 1000 and x1 - Viewer.x 100, X is 50.
             // A z1 of zero gives infinity or NaN.

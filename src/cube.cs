@@ -53,7 +53,7 @@ namespace Learningproject2
             POINTS[6].FullFinalTransformation(cameraPosition, angles);
 
             // 0 % 90 is 0, so an all-zero angle with an axis set still appends an entry.
-            // XYXRotation then skips it because no angle is positive.
+            // ZYXRotation then skips it because no angle is positive.
             if (rotationAngles.xAngle % 90 == 0 && rotationAngles.yAngle % 90 == 0 && rotationAngles.zAngle % 90 == 0)
             {
                 switch (dir)
@@ -76,14 +76,14 @@ namespace Learningproject2
                 }
             }
 
-            POINTS[0].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
-            POINTS[1].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
-            POINTS[2].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
-            POINTS[3].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
-            POINTS[4].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
-            POINTS[5].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
-            POINTS[6].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
-            POINTS[7].XYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[0].ZYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[1].ZYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[2].ZYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[3].ZYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[4].ZYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[5].ZYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[6].ZYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
+            POINTS[7].ZYXRotation(rotationAngles, centerPoint, dir, listRotationangles);
             
             return new Point3D { x = (POINTS[0].Final.x + POINTS[6].Final.x) / 2, y = (POINTS[0].Final.y + POINTS[6].Final.y) / 2, z = (POINTS[0].Final.z + POINTS[6].Final.z) / 2 };
         }
@@ -135,18 +135,18 @@ namespace Learningproject2
             // Runs after FullFinalTransformation, since it turns the values that call just reset.
             for (int i = 0; i < 8; i++)
             {
-                POINTS[i].XYXRotation(rotationAngles, point3d, direction, listRotationangles);
+                POINTS[i].ZYXRotation(rotationAngles, point3d, direction, listRotationangles);
             }
 
 
-            ProjectionSquare[0] = POINTS[0].PerspetiveProjection(viewer);
-            ProjectionSquare[1] = POINTS[1].PerspetiveProjection(viewer);
-            ProjectionSquare[2] = POINTS[2].PerspetiveProjection(viewer);
-            ProjectionSquare[3] = POINTS[3].PerspetiveProjection(viewer);
-            ProjectionSquare1[0] = POINTS[4].PerspetiveProjection(viewer);
-            ProjectionSquare1[1] = POINTS[5].PerspetiveProjection(viewer);
-            ProjectionSquare1[2] = POINTS[6].PerspetiveProjection(viewer);
-            ProjectionSquare1[3] = POINTS[7].PerspetiveProjection(viewer);
+            ProjectionSquare[0] = POINTS[0].PerspectiveProjection(viewer);
+            ProjectionSquare[1] = POINTS[1].PerspectiveProjection(viewer);
+            ProjectionSquare[2] = POINTS[2].PerspectiveProjection(viewer);
+            ProjectionSquare[3] = POINTS[3].PerspectiveProjection(viewer);
+            ProjectionSquare1[0] = POINTS[4].PerspectiveProjection(viewer);
+            ProjectionSquare1[1] = POINTS[5].PerspectiveProjection(viewer);
+            ProjectionSquare1[2] = POINTS[6].PerspectiveProjection(viewer);
+            ProjectionSquare1[3] = POINTS[7].PerspectiveProjection(viewer);
 
             // Nothing is drawn if any corner projects to NaN or infinity, as when z1 is zero. The
             // turn recorded above stays in the list.

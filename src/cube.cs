@@ -14,7 +14,7 @@ namespace Learningproject2
     {
         List<int> lsttop = new List<int>();
         List<int> lstbottom = new List<int>();
-        public Angles CuberRotationAngles = new Angles(0, 0, 0);
+        public Angles CubeRotationAngles = new Angles(0, 0, 0);
         List<Angles> listRotationangles = new List<Angles>();
         /// <summary>
         /// POINTS[0..3] form one face and POINTS[4..7] the opposite one, with POINTS[0] and
@@ -89,16 +89,16 @@ namespace Learningproject2
         }
         /// <summary>
         /// Rebuilds every corner from its model position each frame, replays the turns, projects,
-        /// and fills the visible faces. point3d is the pivot for all turns.
+        /// and fills the visible faces. centerPoint is the pivot for all turns.
         /// </summary>
-        public void Draw(Graphics graphic, Point3D cameraPosition, Angles angles, Point3D viewer, Angles rotationAngles, Point3D point3d, DIRECTION direction)
+        public void Draw(Graphics graphic, Point3D cameraPosition, Angles angles, Point3D viewer, Angles rotationAngles, Point3D centerPoint, DIRECTION direction)
         {
             dir = direction;
             System.Drawing.Drawing2D.GraphicsPath graphicpath = null;
-            System.Drawing.PointF[] ProjectionSquare = new System.Drawing.PointF[4];
-            System.Drawing.PointF[] ProjectionSquare1 = new System.Drawing.PointF[4];
-            Dictionary<int, System.Drawing.Drawing2D.GraphicsPath> dictpoints = new Dictionary<int, System.Drawing.Drawing2D.GraphicsPath>();
-            Dictionary<int, List<int>> dictpoints1 = new Dictionary<int, List<int>>();
+            System.Drawing.PointF[] projectedFace = new System.Drawing.PointF[4];
+            System.Drawing.PointF[] projectedOppositeFace = new System.Drawing.PointF[4];
+            Dictionary<int, System.Drawing.Drawing2D.GraphicsPath> facePaths = new Dictionary<int, System.Drawing.Drawing2D.GraphicsPath>();
+            Dictionary<int, List<int>> faceCorners = new Dictionary<int, List<int>>();
             POINTS[0].FullFinalTransformation(cameraPosition, angles);
             POINTS[1].FullFinalTransformation(cameraPosition, angles);
             POINTS[2].FullFinalTransformation(cameraPosition, angles);
@@ -135,95 +135,95 @@ namespace Learningproject2
             // Runs after FullFinalTransformation, since it turns the values that call just reset.
             for (int i = 0; i < 8; i++)
             {
-                POINTS[i].ZYXRotation(rotationAngles, point3d, direction, listRotationangles);
+                POINTS[i].ZYXRotation(rotationAngles, centerPoint, direction, listRotationangles);
             }
 
 
-            ProjectionSquare[0] = POINTS[0].PerspectiveProjection(viewer);
-            ProjectionSquare[1] = POINTS[1].PerspectiveProjection(viewer);
-            ProjectionSquare[2] = POINTS[2].PerspectiveProjection(viewer);
-            ProjectionSquare[3] = POINTS[3].PerspectiveProjection(viewer);
-            ProjectionSquare1[0] = POINTS[4].PerspectiveProjection(viewer);
-            ProjectionSquare1[1] = POINTS[5].PerspectiveProjection(viewer);
-            ProjectionSquare1[2] = POINTS[6].PerspectiveProjection(viewer);
-            ProjectionSquare1[3] = POINTS[7].PerspectiveProjection(viewer);
+            projectedFace[0] = POINTS[0].PerspectiveProjection(viewer);
+            projectedFace[1] = POINTS[1].PerspectiveProjection(viewer);
+            projectedFace[2] = POINTS[2].PerspectiveProjection(viewer);
+            projectedFace[3] = POINTS[3].PerspectiveProjection(viewer);
+            projectedOppositeFace[0] = POINTS[4].PerspectiveProjection(viewer);
+            projectedOppositeFace[1] = POINTS[5].PerspectiveProjection(viewer);
+            projectedOppositeFace[2] = POINTS[6].PerspectiveProjection(viewer);
+            projectedOppositeFace[3] = POINTS[7].PerspectiveProjection(viewer);
 
             // Nothing is drawn if any corner projects to NaN or infinity, as when z1 is zero. The
             // turn recorded above stays in the list.
-            if (!float.IsNaN(ProjectionSquare1[0].X) && !float.IsNaN(ProjectionSquare1[1].X) && !float.IsNaN(ProjectionSquare1[2].X) && !float.IsNaN(ProjectionSquare1[3].X) && !float.IsNaN(ProjectionSquare1[0].Y) && !float.IsNaN(ProjectionSquare1[1].Y) && !float.IsNaN(ProjectionSquare1[2].Y) && !float.IsNaN(ProjectionSquare1[3].Y) && !float.IsInfinity(ProjectionSquare1[0].X) && !float.IsInfinity(ProjectionSquare1[1].X) && !float.IsInfinity(ProjectionSquare1[2].X) && !float.IsInfinity(ProjectionSquare1[3].X) && !float.IsInfinity(ProjectionSquare1[0].Y) && !float.IsInfinity(ProjectionSquare1[1].Y) && !float.IsInfinity(ProjectionSquare1[2].Y) && !float.IsInfinity(ProjectionSquare1[3].Y) && !float.IsNaN(ProjectionSquare[0].X) && !float.IsNaN(ProjectionSquare[1].X) && !float.IsNaN(ProjectionSquare[2].X) && !float.IsNaN(ProjectionSquare[3].X) && !float.IsNaN(ProjectionSquare[0].Y) && !float.IsNaN(ProjectionSquare[1].Y) && !float.IsNaN(ProjectionSquare[2].Y) && !float.IsNaN(ProjectionSquare[3].Y) && !float.IsInfinity(ProjectionSquare[0].X) && !float.IsInfinity(ProjectionSquare[1].X) && !float.IsInfinity(ProjectionSquare[2].X) && !float.IsInfinity(ProjectionSquare[3].X) && !float.IsInfinity(ProjectionSquare[0].Y) && !float.IsInfinity(ProjectionSquare[1].Y) && !float.IsInfinity(ProjectionSquare[2].Y) && !float.IsInfinity(ProjectionSquare[3].Y))
+            if (!float.IsNaN(projectedOppositeFace[0].X) && !float.IsNaN(projectedOppositeFace[1].X) && !float.IsNaN(projectedOppositeFace[2].X) && !float.IsNaN(projectedOppositeFace[3].X) && !float.IsNaN(projectedOppositeFace[0].Y) && !float.IsNaN(projectedOppositeFace[1].Y) && !float.IsNaN(projectedOppositeFace[2].Y) && !float.IsNaN(projectedOppositeFace[3].Y) && !float.IsInfinity(projectedOppositeFace[0].X) && !float.IsInfinity(projectedOppositeFace[1].X) && !float.IsInfinity(projectedOppositeFace[2].X) && !float.IsInfinity(projectedOppositeFace[3].X) && !float.IsInfinity(projectedOppositeFace[0].Y) && !float.IsInfinity(projectedOppositeFace[1].Y) && !float.IsInfinity(projectedOppositeFace[2].Y) && !float.IsInfinity(projectedOppositeFace[3].Y) && !float.IsNaN(projectedFace[0].X) && !float.IsNaN(projectedFace[1].X) && !float.IsNaN(projectedFace[2].X) && !float.IsNaN(projectedFace[3].X) && !float.IsNaN(projectedFace[0].Y) && !float.IsNaN(projectedFace[1].Y) && !float.IsNaN(projectedFace[2].Y) && !float.IsNaN(projectedFace[3].Y) && !float.IsInfinity(projectedFace[0].X) && !float.IsInfinity(projectedFace[1].X) && !float.IsInfinity(projectedFace[2].X) && !float.IsInfinity(projectedFace[3].X) && !float.IsInfinity(projectedFace[0].Y) && !float.IsInfinity(projectedFace[1].Y) && !float.IsInfinity(projectedFace[2].Y) && !float.IsInfinity(projectedFace[3].Y))
             {
-                // Each face gets a path in dictpoints and its corner numbers (Point3D.i values) in
-                // dictpoints1 under the same key, which also picks its colour.
-                graphicpath = new GraphicsPath(ProjectionSquare1, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
-                dictpoints.Add(4, graphicpath);
+                // Each face gets a path in facePaths and its corner numbers (Point3D.i values) in
+                // faceCorners under the same key, which also picks its colour.
+                graphicpath = new GraphicsPath(projectedOppositeFace, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
+                facePaths.Add(4, graphicpath);
                 List<int> a = new List<int>(4);
                 a.Add(5);
                 a.Add(6);
                 a.Add(7);
                 a.Add(8);
-                dictpoints1.Add(4, a);
+                faceCorners.Add(4, a);
 
-                System.Drawing.PointF[] ProjectionSquare2 = new System.Drawing.PointF[4];
-                ProjectionSquare2[0] = ProjectionSquare[0];
-                ProjectionSquare2[1] = ProjectionSquare1[0];
-                ProjectionSquare2[2] = ProjectionSquare1[3];
-                ProjectionSquare2[3] = ProjectionSquare[3];
-                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
-                dictpoints.Add(2, graphicpath);
+                System.Drawing.PointF[] projectedSideFace = new System.Drawing.PointF[4];
+                projectedSideFace[0] = projectedFace[0];
+                projectedSideFace[1] = projectedOppositeFace[0];
+                projectedSideFace[2] = projectedOppositeFace[3];
+                projectedSideFace[3] = projectedFace[3];
+                graphicpath = new GraphicsPath(projectedSideFace, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
+                facePaths.Add(2, graphicpath);
                 a = new List<int>(4);
                 a.Add(1);
                 a.Add(5);
                 a.Add(8);
                 a.Add(4);
-                dictpoints1.Add(2, a);
+                faceCorners.Add(2, a);
 
-                ProjectionSquare2[0] = ProjectionSquare[2];
-                ProjectionSquare2[1] = ProjectionSquare[3];
-                ProjectionSquare2[2] = ProjectionSquare1[3];
-                ProjectionSquare2[3] = ProjectionSquare1[2];
-                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
-                dictpoints.Add(5, graphicpath);
+                projectedSideFace[0] = projectedFace[2];
+                projectedSideFace[1] = projectedFace[3];
+                projectedSideFace[2] = projectedOppositeFace[3];
+                projectedSideFace[3] = projectedOppositeFace[2];
+                graphicpath = new GraphicsPath(projectedSideFace, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
+                facePaths.Add(5, graphicpath);
                 a = new List<int>(4);
                 a.Add(3);
                 a.Add(4);
                 a.Add(8);
                 a.Add(7);
-                dictpoints1.Add(5, a);
+                faceCorners.Add(5, a);
 
-                ProjectionSquare2[0] = ProjectionSquare[0];
-                ProjectionSquare2[1] = ProjectionSquare[1];
-                ProjectionSquare2[2] = ProjectionSquare1[1];
-                ProjectionSquare2[3] = ProjectionSquare1[0];
-                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
-                dictpoints.Add(1, graphicpath);
+                projectedSideFace[0] = projectedFace[0];
+                projectedSideFace[1] = projectedFace[1];
+                projectedSideFace[2] = projectedOppositeFace[1];
+                projectedSideFace[3] = projectedOppositeFace[0];
+                graphicpath = new GraphicsPath(projectedSideFace, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
+                facePaths.Add(1, graphicpath);
                 a = new List<int>(4);
                 a.Add(1);
                 a.Add(2);
                 a.Add(6);
                 a.Add(5);
-                dictpoints1.Add(1, a);
+                faceCorners.Add(1, a);
 
-                ProjectionSquare2[0] = ProjectionSquare[1];
-                ProjectionSquare2[1] = ProjectionSquare1[1];
-                ProjectionSquare2[2] = ProjectionSquare1[2];
-                ProjectionSquare2[3] = ProjectionSquare[2];
-                graphicpath = new GraphicsPath(ProjectionSquare2, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
-                dictpoints.Add(3, graphicpath);
+                projectedSideFace[0] = projectedFace[1];
+                projectedSideFace[1] = projectedOppositeFace[1];
+                projectedSideFace[2] = projectedOppositeFace[2];
+                projectedSideFace[3] = projectedFace[2];
+                graphicpath = new GraphicsPath(projectedSideFace, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
+                facePaths.Add(3, graphicpath);
                 a = new List<int>(4);
                 a.Add(2);
                 a.Add(6);
                 a.Add(7);
                 a.Add(3);
-                dictpoints1.Add(3, a);
+                faceCorners.Add(3, a);
 
-                graphicpath = new GraphicsPath(ProjectionSquare, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
-                dictpoints.Add(0, graphicpath);
+                graphicpath = new GraphicsPath(projectedFace, new byte[] { 0x00, 0x01, 0x01, 0x81 }, FillMode.Winding);
+                facePaths.Add(0, graphicpath);
                 a = new List<int>(4);
                 a.Add(1);
                 a.Add(2);
                 a.Add(3);
                 a.Add(4);
-                dictpoints1.Add(0, a);
+                faceCorners.Add(0, a);
 
                 Region reg = new Region();
 
@@ -251,44 +251,44 @@ namespace Learningproject2
                 {
                     // Only the first face whose four corners are all in lsttop is filled; the
                     // break ends the loop after it.
-                    foreach (int index in dictpoints1.Where(entry => entry.Value.All(find)).Select(entry => entry.Key))
+                    foreach (int index in faceCorners.Where(entry => entry.Value.All(find)).Select(entry => entry.Key))
                     {
-                        reg.Union(dictpoints[index]);
+                        reg.Union(facePaths[index]);
                         using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Colors[index]))
                         using (System.Drawing.Pen pen = new System.Drawing.Pen(Colors[index]))
                         {
                             graphic.FillRegion(brush, reg);
-                            graphic.DrawPath(pen, dictpoints[index]);
+                            graphic.DrawPath(pen, facePaths[index]);
                         }
-                        Region reg1 = reg.Clone();
+                        Region firstFaceRegion = reg.Clone();
 
                         // Faces touching any lsttop corner are filled only if they do not overlap
                         // the region of that first face.
-                        foreach (int index1 in dictpoints1.Where(entry => entry.Value.Any(findone)).Select(entry => entry.Key))
+                        foreach (int otherIndex in faceCorners.Where(entry => entry.Value.Any(findone)).Select(entry => entry.Key))
                         {
                             // Starts each test from a copy, so one intersection does not shrink
                             // the next.
                             reg.Dispose();
-                            reg = reg1.Clone();
-                            Region reg2 = new Region(dictpoints[index1]);
-                            reg.Intersect(reg2);
+                            reg = firstFaceRegion.Clone();
+                            Region faceRegion = new Region(facePaths[otherIndex]);
+                            reg.Intersect(faceRegion);
                             if (reg.IsEmpty(graphic))
                             {
-                                using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Colors[index1]))
-                                using (System.Drawing.Pen pen = new System.Drawing.Pen(Colors[index1]))
+                                using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Colors[otherIndex]))
+                                using (System.Drawing.Pen pen = new System.Drawing.Pen(Colors[otherIndex]))
                                 {
-                                    graphic.FillRegion(brush, reg2);
-                                    graphic.DrawPath(pen, dictpoints[index1]);
+                                    graphic.FillRegion(brush, faceRegion);
+                                    graphic.DrawPath(pen, facePaths[otherIndex]);
                                 }
                             }
-                            reg2.Dispose();
+                            faceRegion.Dispose();
                         }
-                        reg1.Dispose();
+                        firstFaceRegion.Dispose();
                         break;
                     }
                 }
                 reg.Dispose();
-                foreach (GraphicsPath path in dictpoints.Values)
+                foreach (GraphicsPath path in facePaths.Values)
                 {
                     path.Dispose();
                 }
